@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ADDeviceReader;
-using ADBases;
-using ADDevice;
-using ADDevice.ADDefine;
 
 
 namespace Valsanex
