@@ -51,11 +51,13 @@ namespace Valsanex.Tests
             var sta = new WifiSTA();
             var ipMode = Find<ComboBox>(sta, "cmbSDHCP");
 
+            var wanFields = new[] { "txtSIP", "txtSMask", "txtSGateway" };
+
             ipMode.SelectedIndex = 1;
-            foreach (var name in new[] { "txtSIP", "txtSMask", "txtSGateway" })
+            foreach (var name in wanFields)
                 Assert.False(Find<TextBox>(sta, name).Enabled, name);
             ipMode.SelectedIndex = 0;
-            foreach (var name in new[] { "txtSIP", "txtSMask", "txtSGateway" })
+            foreach (var name in wanFields)
                 Assert.True(Find<TextBox>(sta, name).Enabled, name);
         }
     }
