@@ -71,13 +71,13 @@ namespace Valsanex {
       if (this.cmbPMode.SelectedIndex != this.WPub.Mode)
         this.WPub.Mode = this.cmbPMode.SelectedIndex;
 
-      // Convert.ToInt32 throws FormatException on empty or non-numeric text and OverflowException
-      // past int range; MaxLength 5 keeps the digits short but does not block letters.
-      if (Convert.ToInt32(this.txtTcpto.Text) != this.WPub.Tcpto)
-        this.WPub.Tcpto = Convert.ToInt32(this.txtTcpto.Text);
+      // MaxLength 5 keeps the digits short but does not block letters; empty or non-numeric text
+      // leaves the stored value as it is.
+      if (int.TryParse(this.txtTcpto.Text, out int tcpto) && tcpto != this.WPub.Tcpto)
+        this.WPub.Tcpto = tcpto;
 
-      if (Convert.ToInt32(this.txtMaxsk.Text) != this.WPub.Maxsk)
-        this.WPub.Maxsk = Convert.ToInt32(this.txtMaxsk.Text);
+      if (int.TryParse(this.txtMaxsk.Text, out int maxsk) && maxsk != this.WPub.Maxsk)
+        this.WPub.Maxsk = maxsk;
 
       if (this.cmbPServer.SelectedIndex != this.WPub.Server)
         this.WPub.Server = this.cmbPServer.SelectedIndex;
@@ -86,8 +86,8 @@ namespace Valsanex {
         this.WPub.Protocol = this.cmbProtocol.SelectedIndex;
 
       // Compares as text, so "080" differs from "80" and is written back as 80.
-      if (this.txtPRemotePort.Text != this.WPub.RemotePort.ToString())
-        this.WPub.RemotePort = Convert.ToInt32(this.txtPRemotePort.Text);
+      if (this.txtPRemotePort.Text != this.WPub.RemotePort.ToString() && int.TryParse(this.txtPRemotePort.Text, out int remotePort))
+        this.WPub.RemotePort = remotePort;
 
       if (this.txtPRemoteIP.Text != this.WPub.RemoteIP)
         this.WPub.RemoteIP = this.txtPRemoteIP.Text;

@@ -10,6 +10,13 @@ namespace Valsanex
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // Steps that ShowFormControl took off the form are not disposed with it.
+                wct.Dispose();
+                wsta.Dispose();
+                wap.Dispose();
+            }
             base.Dispose(disposing);
         }
 

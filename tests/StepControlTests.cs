@@ -35,12 +35,14 @@ namespace Valsanex.Tests
 
             Find<ComboBox>(type, "cmbPMode").SelectedIndex = 0;
             Find<TextBox>(type, "txtTcpto").Text = "300";
+            Find<TextBox>(type, "txtMaxsk").Text = "";
             Find<TextBox>(type, "txtPRemotePort").Text = "080";
             Find<TextBox>(type, "txtPRemoteIP").Text = "10.0.0.2";
 
             Assert.Same(pub, type.GetPub());
             Assert.Equal(0, pub.Mode);
             Assert.Equal(300, pub.Tcpto);
+            Assert.Equal(32, pub.Maxsk);
             Assert.Equal(80, pub.RemotePort);
             Assert.Equal("10.0.0.2", pub.RemoteIP);
         }
