@@ -81,7 +81,7 @@ namespace Valsanex
         {
             // Matches on the exact runtime type, so a subclass of a step control would fall
             // through every branch and the click would do nothing.
-            if (sender.GetType() == new WifiType().GetType())
+            if (sender.GetType() == typeof(WifiType))
             {
                 this.WPub = ((WifiType)sender).GetPub();
                 // Mode 0 skips the client step and goes straight to access-point settings; any
@@ -95,14 +95,14 @@ namespace Valsanex
                     this.ShowFormControl(1);
                 }
             }
-            else if (sender.GetType() == new WifiSTA().GetType())
+            else if (sender.GetType() == typeof(WifiSTA))
             {
                 this.WSTA = ((WifiSTA)sender).GetSTA();
                 // Any step number outside 0 to 2 finishes the wizard with an OK result; 10 is just
                 // such a value.
                 this.ShowFormControl(10);
             }
-            else if (sender.GetType() == new WifiAP().GetType())
+            else if (sender.GetType() == typeof(WifiAP))
             {
                 this.WAP = ((WifiAP)sender).GetAP();
                 this.ShowFormControl(10);
@@ -110,17 +110,17 @@ namespace Valsanex
         }
         private void ClickPrevious(object sender, EventArgs e)
         {
-            if (sender.GetType() == new WifiType().GetType())
+            if (sender.GetType() == typeof(WifiType))
             {
 
             }
-            else if (sender.GetType() == new WifiSTA().GetType())
+            else if (sender.GetType() == typeof(WifiSTA))
             {
                 // Back from either settings step always returns to the mode choice, since the mode
                 // decides which settings step follows.
                 this.ShowFormControl(0);
             }
-            else if (sender.GetType() == new WifiAP().GetType())
+            else if (sender.GetType() == typeof(WifiAP))
             {
                 this.ShowFormControl(0);
             }
