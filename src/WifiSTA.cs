@@ -82,7 +82,7 @@ namespace Valsanex
 		{
 			// Index 0 is "Static" in cmbSDHCP, so IP, mask and gateway are editable only in static
 			// mode; "DHCP" (1) locks them.
-			txtSGateway.Enabled = txtSIP.Enabled = txtSMask.Enabled = 0.Equals(cmbSDHCP.SelectedIndex); ;
+			txtSGateway.Enabled = txtSIP.Enabled = txtSMask.Enabled = 0.Equals(cmbSDHCP.SelectedIndex);
 		}
 	}
 }
